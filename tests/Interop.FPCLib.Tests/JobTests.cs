@@ -56,10 +56,10 @@ public class JobTests
 
         rules.MoveUp(3);
         rules.MoveDown(1);
-        Assert.Equal(new[] { dns, web, mail }, rules.Cast<FPCPolicyRule>(), ReferenceComparer.Instance);
+        Assert.Equal(new[] { dns, web, mail }.Select(FPCStandIn.Of), rules.Cast<object>().Select(FPCStandIn.Of));
 
         rules.Remove("Allow web access");
-        Assert.Equal(new[] { dns, mail }, rules.Cast<FPCPolicyRule>(), ReferenceComparer.Instance);
+        Assert.Equal(new[] { dns, mail }.Select(FPCStandIn.Of), rules.Cast<object>().Select(FPCStandIn.Of));
         Assert.Throws<COMException>(() => rules.Item("Allow web access"));
         Assert.Throws<COMException>(() => rules.MoveUp(1));
     }
@@ -75,12 +75,5 @@ public class JobTests
         Assert.Equal(new object[] { "StopFirewallService", false }, new[] { stop.MethodName, stop.Args[0] });
         Assert.Equal(new object[] { "RestartServices", FpcServices.fpcFwSrvSvc | FpcServices.fpcJobSchedSvc },
             new[] { restart.MethodName, restart.Args[0] });
-    }
-
-    class ReferenceComparer : System.Collections.Generic.IEqualityComparer<object>
-    {
-        public static readonly ReferenceComparer Instance = new ReferenceComparer();
-        public new bool Equals(object x, object y) => ReferenceEquals(x, y);
-        public int GetHashCode(object o) => System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(o);
     }
 }
