@@ -7,7 +7,6 @@ namespace FPCLib.StandIn
 {
     using System;
     using System.Collections.Generic;
-    using System.IO;
     using System.Linq;
     using System.Reflection;
     using System.Runtime.InteropServices;
@@ -109,7 +108,7 @@ namespace FPCLib.StandIn
                 return Reply(call, o.GetTransparentProxy());
             }
             Calls.Add(call);
-            return Reply(call, returned == typeof(void) || !returned.IsValueType ? null : Activator.CreateInstance(returned));
+            return Reply(call, Default(returned));
         }
 
         // An int is a 1-based index, anything else a name.
@@ -129,6 +128,11 @@ namespace FPCLib.StandIn
             return null;
         }
 
+        static object Default(Type t)
+        {
+            return t.IsValueType && t != typeof(void) ? Activator.CreateInstance(t) : null;
+        }
+
         static IMessage Reply(IMethodCallMessage call, object value)
         {
             var parameters = call.MethodBase.GetParameters();
@@ -137,7 +141,7 @@ namespace FPCLib.StandIn
             {
                 var t = parameters[i].ParameterType;
                 if (parameters[i].IsOut && t.IsByRef)
-                    args[i] = t.GetElementType().IsValueType ? Activator.CreateInstance(t.GetElementType()) : null;
+                    args[i] = Default(t.GetElementType());
             }
             return new ReturnMessage(value, args, args.Length, call.LogicalCallContext, call);
         }
