@@ -1,8 +1,9 @@
 // Stand-in for the ISA Server administration COM server that carries out FPCLib's members.
 // It is not that server: the real one runs only on Windows with ISA Server installed. One proxy
 // answers for every FPCLib interface, so that a caller's calls run on any machine: the objects
-// it hands out and the items of collections are kept in memory, and every other call is
-// recorded with its arguments and answered with its return type's default value.
+// it hands out and the items of collections (objects, or the strings of a set of names) are kept
+// in memory, and every other call is recorded with its arguments and answered with its return
+// type's default value.
 namespace FPCLib.StandIn
 {
     using System;
@@ -20,7 +21,7 @@ namespace FPCLib.StandIn
         static readonly Assembly FPCLib = typeof(FPC).Assembly;
 
         readonly string name;
-        readonly List<FPCStandIn> items = new List<FPCStandIn>();
+        readonly List<object> items = new List<object>();
         readonly Dictionary<string, FPCStandIn> objects = new Dictionary<string, FPCStandIn>();
 
         /// <summary>The calls that this object answered with a default value, in order.</summary>
@@ -65,15 +66,20 @@ namespace FPCLib.StandIn
             if (served && m.StartsWith("Add"))
             {
                 var item = new FPCStandIn(returned, call.Args.OfType<string>().FirstOrDefault());
-                items.Add(item);
+                items.Add(item.GetTransparentProxy());
                 return Reply(call, item.GetTransparentProxy());
+            }
+            if (returned == typeof(void) && m.StartsWith("Add"))
+            {
+                items.Add(call.Args[0]);
+                return Reply(call, null);
             }
             switch (m)
             {
                 case "Item":
                 case "ItemByKey":
                 case "ItemByGuid":
-                    return Reply(call, items[Find(call.Args[0])].GetTransparentProxy());
+                    return Reply(call, items[Find(call.Args[0])]);
                 case "Remove":
                     items.RemoveAt(Find(call.Args[0]));
                     return Reply(call, null);
@@ -88,16 +94,16 @@ namespace FPCLib.StandIn
                     items[j] = moved;
                     return Reply(call, null);
                 case "GetEnumerator":
-                    return Reply(call, items.Select(x => x.GetTransparentProxy()).ToList().GetEnumerator());
+                    return Reply(call, items.ToList().GetEnumerator());
                 case "ExportToFile":
-                    new XElement("Items", items.Select(x => new XElement("Item", new XAttribute("Name", x.name ?? ""))))
+                    new XElement("Items", items.Select(x => new XElement("Item", new XAttribute("Name", Name(x) ?? ""))))
                         .Save((string)call.Args[0]);
                     return Reply(call, null);
                 case "ImportFromFile":
                     if ((bool)Arg(call, "CleanCollections"))
                         items.Clear();
                     items.AddRange(XElement.Load((string)call.Args[0]).Elements("Item")
-                        .Select(x => new FPCStandIn(typeof(IFPCPersist), (string)x.Attribute("Name"))));
+                        .Select(x => new FPCStandIn(typeof(IFPCPersist), (string)x.Attribute("Name")).GetTransparentProxy()));
                     return Reply(call, null);
             }
             if (served)
@@ -114,10 +120,16 @@ namespace FPCLib.StandIn
         // An int is a 1-based index, anything else a name.
         int Find(object key)
         {
-            int i = key is int ? (int)key - 1 : items.FindIndex(x => x.name == Convert.ToString(key));
+            int i = key is int ? (int)key - 1 : items.FindIndex(x => Name(x) == Convert.ToString(key));
             if (i < 0 || i >= items.Count)
                 throw new COMException("The item " + key + " is not in the collection.");
             return i;
+        }
+
+        // An item is an object that the stand-in handed out, named as it was added, or a string.
+        static string Name(object item)
+        {
+            return item as string ?? Of(item).name;
         }
 
         static object Arg(IMethodCallMessage call, string parameter)

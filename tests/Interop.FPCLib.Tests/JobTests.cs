@@ -65,6 +65,20 @@ public class JobTests
     }
 
     [Fact]
+    public void AURLSetGetsURLsThatAreFoundWalkedAndRemoved()
+    {
+        FPCURLSet urls = FPCStandIn.Create<FPCURLSet>();
+        urls.Add("http://intranet/*");
+        urls.Add("http://mail.example.local/owa/*");
+        Assert.Equal("http://intranet/*", urls.Item(1));
+        Assert.Equal("http://mail.example.local/owa/*", urls.Item("http://mail.example.local/owa/*"));
+
+        urls.Remove("http://intranet/*");
+        Assert.Equal(new[] { "http://mail.example.local/owa/*" }, urls.Cast<string>());
+        Assert.Throws<COMException>(() => urls.Item("http://intranet/*"));
+    }
+
+    [Fact]
     public void TheServerIsAskedToActWithTheCallersArguments()
     {
         FPC root = FPCStandIn.Create<FPC>();
